@@ -62,10 +62,10 @@ namespace Flight_Plan_File_Converter
                     {
                         using (StreamReader sr = new StreamReader(openFileDialog1.FileName))
                         {
-                            // The plan name is the text between the last backslash and the first
-                            // dot of the path. FileDirectory is the path up to that backslash,
+                            // The plan name is the text between the last separator and the first
+                            // dot of the path. FileDirectory is the path up to that separator,
                             // without it.
-                            N = openFileDialog1.FileName.LastIndexOf("\\") + 1;
+                            N = openFileDialog1.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1;
                             L = openFileDialog1.FileName.IndexOf(".") - N;
                             Plan_label.Text = FName = openFileDialog1.FileName.Substring(N, L);
                             FileDirectory = openFileDialog1.FileName.Substring(0, N-1);
@@ -283,10 +283,10 @@ namespace Flight_Plan_File_Converter
                     {
                         using (StreamReader sr = new StreamReader(openFileDialog1.FileName))
                         {
-                            // Lines are skipped until the data marker. A file without it reads to
-                            // the end and then throws, which is reported below.
+                            // Lines are skipped until the data marker. A file without it throws at
+                            // its end, which is reported below.
                             Item = null;
-                            while (Item != "<<FlightPlan Data>>") Item = sr.ReadLine(); //Find FlightPlan Data.
+                            while (Item != "<<FlightPlan Data>>") Item = sr.ReadLine() ?? throw new EndOfStreamException(); //Find FlightPlan Data.
                             Preference_label.Text = sr.ReadLine();
                             CallSign.Text = sr.ReadLine();
                             AircraftType.Text = sr.ReadLine();
@@ -321,13 +321,13 @@ namespace Flight_Plan_File_Converter
                             N = 0; while ((string)comboBox_Zone.Items[N] != Item) N++;
                             label_Zone_Value.Text = Item;
                             Elevation_NumericUpDown.Value = Convert.ToDecimal(sr.ReadLine());
-                            textBox_Symbol.Text = sr.ReadLine();
                             Item = null;
                             ID_listBox.Items.Clear();
                             Description_listBox.Items.Clear();
                             LAT_listBox.Items.Clear();
                             LONG_listBox.Items.Clear();
-                            while (Item != "<<RoutePlan Data>>") Item = sr.ReadLine(); //Find RoutePlan Data.
+                            textBox_Symbol.Text = sr.ReadLine();
+                            while (Item != "<<RoutePlan Data>>") Item = sr.ReadLine() ?? throw new EndOfStreamException(); //Find RoutePlan Data.
                             // The point count is followed by four lines per point: ID,
                             // description, latitude, longitude.
                             N = Convert.ToInt32(sr.ReadLine());
@@ -478,7 +478,7 @@ namespace Flight_Plan_File_Converter
                         sw.Close();
                     }
                 }
-                N = saveFileDialog1.FileName.LastIndexOf("\\") + 1;
+                N = saveFileDialog1.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1;
                 L = saveFileDialog1.FileName.IndexOf(".") - N;
                 Preference_label.Text = "Preferences = " + saveFileDialog1.FileName.Substring(N, L);
             }
@@ -698,7 +698,7 @@ namespace Flight_Plan_File_Converter
                 textBox_Remarks.Text = sr.ReadLine();
                 sr.Close();
             }
-            N = F.LastIndexOf("\\") + 1; L = F.IndexOf(".") - N;
+            N = F.LastIndexOf(Path.DirectorySeparatorChar) + 1; L = F.IndexOf(".") - N;
             Preference_label.Text = "Preference Data = " + F.Substring(N, L);
         }
         private void LineFind(string F, ref int L, ref bool E)
