@@ -71,8 +71,8 @@ namespace Flight_Plan_File_Converter.Tests
                 Assert.Equal("-20", run.Text("label_Elevation"));
 
                 string before = run.Text("label_UTC_Time");
-                run.Get<NumericUpDown>("numericUpDown_Set_M").Value = 90;
-                Assert.Equal("90", run.Text("label_Set_Value"));
+                run.Get<NumericUpDown>("numericUpDown_Set_M").Value = 35;
+                Assert.Equal("35", run.Text("label_Set_Value"));
                 Assert.NotEqual(before, run.Text("label_UTC_Time"));
             }
         }
