@@ -293,6 +293,7 @@ namespace Flight_Plan_File_Converter
                             Item = sr.ReadLine();
                             int N = 0;
                             while ((string)WakeCategory_comboBox.Items[N] != Item) N++;
+                            WakeCategory_comboBox.SelectedIndex = N;
                             label_WakeCategory.Text = Item;
                             Transponder.Text = sr.ReadLine();
                             Item = sr.ReadLine();
@@ -319,6 +320,7 @@ namespace Flight_Plan_File_Converter
                             // The zone text must match a list entry such as "-5" or "3", as with
                             // the wake category.
                             N = 0; while ((string)comboBox_Zone.Items[N] != Item) N++;
+                            comboBox_Zone.SelectedIndex = N;
                             label_Zone_Value.Text = Item;
                             Elevation_NumericUpDown.Value = Convert.ToDecimal(sr.ReadLine());
                             Item = null;

@@ -24,6 +24,8 @@ namespace Flight_Plan_File_Converter.Tests
         {
             using (var run = new Harness())
             {
+                var wake = run.Get<ComboBox>("WakeCategory_comboBox");
+                var zone = run.Get<ComboBox>("comboBox_Zone");
                 run.Answer(run.Sample("Oxford.lnmpln"), () => run.Click("File_Import"));
                 run.Get<NumericUpDown>("numericUpDown_Enroute_M").Value = 25;
                 run.Get<Label>("label_Alternate_Value").Text = "EGBJ";
@@ -34,13 +36,16 @@ namespace Flight_Plan_File_Converter.Tests
                 run.Answer(run.Sample("Kent.plg"), () => run.Click("File_Import"));
                 run.Get<TextBox>("CallSign").Text = "G-OTHR";
                 run.Get<NumericUpDown>("numericUpDown_Fuel_H").Value = 5;
-                run.Get<ComboBox>("comboBox_Zone").Text = "2";
+                wake.SelectedIndex = 2;
+                zone.SelectedIndex = 14;
                 run.Get<TextBox>("textBox_Symbol").Text = "-";
                 Assert.NotEqual(saved, Plan(run));
 
                 run.Answer(file, () => run.Click("Master_FlightPlan_Load"));
 
                 Assert.Equal(saved, Plan(run));
+                Assert.Equal(new object[] { saved[3], saved[16], false },
+                    new object[] { wake.SelectedItem, zone.SelectedItem, run.Get<CheckBox>("checkBox_Heavy").Checked });
             }
         }
 
