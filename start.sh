@@ -8,4 +8,4 @@ pages=$(mktemp -d)
 mkdir -p "$pages/https:/my.vatsim.net/pilots"
 ln -s "$PWD/stubs/browser" "$pages/https:/my.vatsim.net/pilots/flightplan"
 cd src/bin/Release/net48
-PATH="$pages:$PATH" LANG=en_GB.UTF-8 exec mono Flight_Plan_File_Converter.exe
+PATH="$pages:$PATH" exec mono Flight_Plan_File_Converter.exe

@@ -63,10 +63,10 @@ namespace Flight_Plan_File_Converter
                         using (StreamReader sr = new StreamReader(openFileDialog1.FileName))
                         {
                             // The plan name is the text between the last separator and the first
-                            // dot of the path. FileDirectory is the path up to that separator,
+                            // dot after it. FileDirectory is the path up to that separator,
                             // without it.
                             N = openFileDialog1.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1;
-                            L = openFileDialog1.FileName.IndexOf(".") - N;
+                            L = openFileDialog1.FileName.IndexOf(".", N) - N;
                             Plan_label.Text = FName = openFileDialog1.FileName.Substring(N, L);
                             FileDirectory = openFileDialog1.FileName.Substring(0, N-1);
                             File_listBox.Items.Clear();
@@ -197,7 +197,8 @@ namespace Flight_Plan_File_Converter
                     string Item;
                     Outline_ListBox.Items.Clear();
                     // The outline, airfield and waypoint template names come from the chosen
-                    // extension. A name left empty by an unlisted extension makes this open throw.
+                    // extension. A name left empty by an unlisted extension makes this open throw,
+                    // and the catch below reports it.
                     using (StreamReader sr = new StreamReader(OName))
                     {
                         while ((Item = sr.ReadLine()) != null) Outline_ListBox.Items.Add(Item);
@@ -261,6 +262,10 @@ namespace Flight_Plan_File_Converter
                         for (int J = 0; J < File_listBox.Items.Count; J++) sw.WriteLine((string)File_listBox.Items[J]); sw.Close();
                     }
                 }
+            }
+            catch (Exception exc)
+            {
+                MessageBox.Show("Error: Could not write file to disk. Original error: " + exc.Message);
             }
             finally
             {
@@ -481,7 +486,7 @@ namespace Flight_Plan_File_Converter
                     }
                 }
                 N = saveFileDialog1.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1;
-                L = saveFileDialog1.FileName.IndexOf(".") - N;
+                L = saveFileDialog1.FileName.IndexOf(".", N) - N;
                 Preference_label.Text = "Preferences = " + saveFileDialog1.FileName.Substring(N, L);
             }
         }
@@ -596,10 +601,8 @@ namespace Flight_Plan_File_Converter
 
         private void OffBlocks_Set(object o, EventArgs e)
         {
-            // Characters 11 to 15 are taken as "HH:mm". This relies on the culture's default
-            // date-time text having a four-digit year and a 24-hour clock, as in "23/03/2024
-            // 14:17:05".
-            string Tx = DateTime.UtcNow.ToString().Substring(11, 5);
+            // The UTC time is taken as "HH:mm", on a 24-hour clock in any culture.
+            string Tx = DateTime.UtcNow.ToString("HH:mm");
             int HR = Convert.ToInt32(Tx.Substring(0, 2));
             // Rounds the departure time to the nearest 5 minutes: adding 2 before the integer
             // division by 5 rounds up from 3 minutes past a multiple of 5. Example: 30 minutes'
@@ -700,7 +703,7 @@ namespace Flight_Plan_File_Converter
                 textBox_Remarks.Text = sr.ReadLine();
                 sr.Close();
             }
-            N = F.LastIndexOf(Path.DirectorySeparatorChar) + 1; L = F.IndexOf(".") - N;
+            N = F.LastIndexOf(Path.DirectorySeparatorChar) + 1; L = F.IndexOf(".", N) - N;
             Preference_label.Text = "Preference Data = " + F.Substring(N, L);
         }
         private void LineFind(string F, ref int L, ref bool E)

@@ -30,10 +30,10 @@ namespace Flight_Plan_File_Converter.Tests
             Form.Show();
         }
 
-        /// <summary>A folder whose path holds no dot, as the program cuts names at the first dot.</summary>
+        /// <summary>A new folder with a dot in its name, as a user's folder may have.</summary>
         public static string NewFolder()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "fpc" + Guid.NewGuid().ToString("N"));
+            string folder = Path.Combine(Path.GetTempPath(), "fpc." + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             return folder;
         }

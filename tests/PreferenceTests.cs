@@ -79,7 +79,7 @@ namespace Flight_Plan_File_Converter.Tests
 
                 File.Copy("Default.fpe", "Club.fpe");
                 File.WriteAllText("Default.fpe", File.ReadAllText("Club.fpe").Replace("G-PREF", "G-DFLT"));
-                File.WriteAllText("Preferences.pfc", "Club.fpe\n");
+                File.WriteAllText("Preferences.pfc", Path.Combine(run.Folder, "Club.fpe") + "\n");
                 run.Get<TextBox>("CallSign").Text = "G-LOST";
                 run.Click("Preference_Default_Load");
                 Assert.Equal("G-PREF", run.Text("CallSign"));

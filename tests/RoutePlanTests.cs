@@ -58,5 +58,21 @@ namespace Flight_Plan_File_Converter.Tests
                 Assert.Equal(3500, run.Get<NumericUpDown>("numericUpDown_Altitude").Value);
             }
         }
+
+        [Fact]
+        public void ExportToAnUnlistedTypeIsReportedAndWritesNothing()
+        {
+            using (var run = new Harness())
+            {
+                run.Answer(run.Sample("Kent.plg"), () => run.Click("File_Import"));
+                string exported = Path.Combine(run.Folder, "Exported.txt");
+
+                string message = run.Answer(exported, () => run.Click("File_Export"));
+
+                Assert.StartsWith("Error: Could not write file to disk.", message);
+                Assert.False(File.Exists(exported));
+                Assert.Equal("Kent - (Imported from PlanG)", run.Text("Plan_label"));
+            }
+        }
     }
 }
