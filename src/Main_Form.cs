@@ -96,6 +96,9 @@ namespace Flight_Plan_File_Converter
                 case ".gpx":
                     Plan_label.Text = Plan_label.Text + " - (Imported from SkyDeamon)";
                     ImportType = "GPX.pfc"; break;
+                default:
+                    MessageBox.Show("Error: " + ImportType + " is not a route plan type that can be imported.");
+                    Loading = false; return;
             }
             // The import template is read as twelve lines in this fixed order: altitude marker,
             // start and end, waypoint marker, then start and end pairs for ID, description,

@@ -60,10 +60,16 @@ namespace Flight_Plan_File_Converter.Tests
         }
 
         [Fact]
-        public void ExportToAnUnlistedTypeIsReportedAndWritesNothing()
+        public void ImportAndExportOfAnUnlistedTypeAreReportedAndChangeNoPoints()
         {
             using (var run = new Harness())
             {
+                string notes = Path.Combine(run.Folder, "Notes.txt");
+                File.WriteAllText(notes, "EGKA to EGMD\n");
+                Assert.StartsWith("Error: .txt", run.Answer(notes, () => run.Click("File_Import")));
+                Assert.Empty(run.Items("ID_listBox"));
+                Assert.False(run.Get<ToolStripMenuItem>("File_Export").Enabled);
+
                 run.Answer(run.Sample("Kent.plg"), () => run.Click("File_Import"));
                 string exported = Path.Combine(run.Folder, "Exported.txt");
 
