@@ -288,7 +288,7 @@ namespace Flight_Plan_File_Converter
             this.Master_FlightPlan_Save.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
             this.Master_FlightPlan_Save.Size = new System.Drawing.Size(255, 22);
             this.Master_FlightPlan_Save.Text = "Save Flight Plan";
-            this.Master_FlightPlan_Save.Click += new System.EventHandler(this.FlighPlan_Save);
+            this.Master_FlightPlan_Save.Click += new System.EventHandler(this.FlightPlan_Save);
             // 
             // toolStripSeparator1
             // 

@@ -363,7 +363,7 @@ namespace Flight_Plan_File_Converter
         /// The line order must match FlightPlan_Load: a marker, 19 fields, then a count and four
         /// lines per point. The altitude written after the points is not read back by the load.
         /// </summary>
-        private void FlighPlan_Save(object o, EventArgs e)
+        private void FlightPlan_Save(object o, EventArgs e)
         {
             using (SaveFileDialog saveFileDialog1 = new SaveFileDialog())
             {
