@@ -36,7 +36,7 @@ namespace Flight_Plan_File_Converter
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.Preference_Default_Load = new System.Windows.Forms.ToolStripMenuItem();
             this.Preference_Default_Save = new System.Windows.Forms.ToolStripMenuItem();
-            this.c = new System.Windows.Forms.ToolStripMenuItem();
+            this.Master_Help = new System.Windows.Forms.ToolStripMenuItem();
             this.Help_About = new System.Windows.Forms.ToolStripMenuItem();
             this.Help_Handbook = new System.Windows.Forms.ToolStripMenuItem();
             this.Preference_label = new System.Windows.Forms.Label();
@@ -227,7 +227,7 @@ namespace Flight_Plan_File_Converter
             this.Master_File,
             this.Master_FlightPlan,
             this.Preference_MenuItem,
-            this.c});
+            this.Master_Help});
             this.Master_MenuStrip.Location = new System.Drawing.Point(0, 0);
             this.Master_MenuStrip.Name = "Master_MenuStrip";
             this.Master_MenuStrip.Size = new System.Drawing.Size(448, 24);
@@ -362,14 +362,14 @@ namespace Flight_Plan_File_Converter
             this.Preference_Default_Save.Text = "Save Current as the Default";
             this.Preference_Default_Save.Click += new System.EventHandler(this.DefaultSave_Preferences);
             // 
-            // c
+            // Master_Help
             // 
-            this.c.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Master_Help.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.Help_About,
             this.Help_Handbook});
-            this.c.Name = "c";
-            this.c.Size = new System.Drawing.Size(48, 20);
-            this.c.Text = "Help";
+            this.Master_Help.Name = "Master_Help";
+            this.Master_Help.Size = new System.Drawing.Size(48, 20);
+            this.Master_Help.Text = "Help";
             // 
             // Help_About
             // 
@@ -1856,7 +1856,7 @@ namespace Flight_Plan_File_Converter
         private System.Windows.Forms.Label label_Aircraft;
         private System.Windows.Forms.Label Preference_label;
         private System.Windows.Forms.ToolStripMenuItem Clipboard_VATSIM;
-        private System.Windows.Forms.ToolStripMenuItem c;
+        private System.Windows.Forms.ToolStripMenuItem Master_Help;
         private System.Windows.Forms.ToolStripMenuItem Help_About;
         private System.Windows.Forms.ToolStripMenuItem Help_Handbook;
         private System.Windows.Forms.Panel panel_Preferences;
