@@ -274,7 +274,7 @@ namespace Flight_Plan_File_Converter
             {
                 // The dialog is disposed even if the export throws.
                 if (saveFileDialog1 != null)
-                    ((IDisposable)saveFileDialog1).Dispose();
+                    saveFileDialog1.Dispose();
             }
         }
 
