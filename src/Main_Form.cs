@@ -529,7 +529,7 @@ namespace Flight_Plan_File_Converter
                 sw.WriteLine(numericUpDown_Speed.Value.ToString());
                 sw.WriteLine(textBox_Equipment.Text);
                 sw.WriteLine("EG## to EG**");
-                sw.WriteLine(textBox_Remarks.Text); sw.Close(); sw.Close();
+                sw.WriteLine(textBox_Remarks.Text); sw.Close();
             }
             Preference_label.Text = "Preferences = Default";
         }
